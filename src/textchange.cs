@@ -16,13 +16,11 @@ public class textchange : MonoBehaviour
 		// Runs on every gizmo redraw and includes inactive and non-scene objects, restyling every
 		// EasyFontTextMesh found with the shared colours, font and outline width.
 		GameObject[] array = UnityEngine.Object.FindObjectsOfTypeAll(typeof(GameObject)) as GameObject[];
-		GameObject[] array2 = array;
-		int i = 0;
-		for (int num2 = array2.Length; i < num2; i++)
+		for (int i = 0; i < array.Length; i++)
 		{
-			if ((EasyFontTextMesh)array2[i].GetComponent(typeof(EasyFontTextMesh)) != null)
+			if (array[i].GetComponent(typeof(EasyFontTextMesh)) != null)
 			{
-				EasyFontTextMesh easyFontTextMesh = array2[i].GetComponent(typeof(EasyFontTextMesh)) as EasyFontTextMesh;
+				EasyFontTextMesh easyFontTextMesh = array[i].GetComponent(typeof(EasyFontTextMesh)) as EasyFontTextMesh;
 				easyFontTextMesh.FontColorTop = c1;
 				easyFontTextMesh.FontColorBottom = c2;
 				easyFontTextMesh.ShadowColor = shad1;
