@@ -20,9 +20,9 @@ public class flechelookat : MonoBehaviour
 		// Target height is replaced by the arrow's own, so it only turns around the vertical axis.
 		Vector3 to = new Vector3(obj.transform.position.x, transform.position.y, obj.transform.position.z) - transform.position;
 		// Negated because the arrow model's forward faces away from its tip.
-		Quaternion b = Quaternion.LookRotation(-to, Vector3.up);
+		Quaternion target = Quaternion.LookRotation(-to, Vector3.up);
 		// Eases toward the target at a rate of 2 per second.
-		transform.rotation = Quaternion.Slerp(transform.rotation, b, Time.deltaTime * 2f);
+		transform.rotation = Quaternion.Slerp(transform.rotation, target, Time.deltaTime * 2f);
 	}
 
 	public virtual void Main()

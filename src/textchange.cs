@@ -15,12 +15,12 @@ public class textchange : MonoBehaviour
 	{
 		// Runs on every gizmo redraw and includes inactive and non-scene objects, restyling every
 		// EasyFontTextMesh found with the shared colours, font and outline width.
-		GameObject[] array = UnityEngine.Object.FindObjectsOfTypeAll(typeof(GameObject)) as GameObject[];
-		for (int i = 0; i < array.Length; i++)
+		GameObject[] gameObjects = UnityEngine.Object.FindObjectsOfTypeAll(typeof(GameObject)) as GameObject[];
+		for (int i = 0; i < gameObjects.Length; i++)
 		{
-			if (array[i].GetComponent(typeof(EasyFontTextMesh)) != null)
+			if (gameObjects[i].GetComponent(typeof(EasyFontTextMesh)) != null)
 			{
-				EasyFontTextMesh easyFontTextMesh = array[i].GetComponent(typeof(EasyFontTextMesh)) as EasyFontTextMesh;
+				EasyFontTextMesh easyFontTextMesh = gameObjects[i].GetComponent(typeof(EasyFontTextMesh)) as EasyFontTextMesh;
 				easyFontTextMesh.FontColorTop = c1;
 				easyFontTextMesh.FontColorBottom = c2;
 				easyFontTextMesh.ShadowColor = shad1;
